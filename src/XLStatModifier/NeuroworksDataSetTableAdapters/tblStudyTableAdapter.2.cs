@@ -1,0 +1,118 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Diagnostics;
+
+namespace XLStatModifier.NeuroworksDataSetTableAdapters
+{
+    public partial class tblStudyTableAdapter : Component
+    {
+        [DebuggerNonUserCode]
+        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [HelpKeyword("vs.data.TableAdapter")]
+        [DataObjectMethod(DataObjectMethodType.Update, true)]
+        public virtual int Update(
+            int? StudyID, int? PatientID, Guid? PatientGUID, string Creator, int? HeadBoxID, int? RiserCardID,
+            int? NeuroWorksID, int? StudyTypeID, Guid? StudyTypeGUID, int? RecordTime, int? VideoRecorded, int? ArchID,
+            Guid? ArchGUID, int? AcquiredStatus, int? ArchivedStatus, int? PrunedStatus, int? RawDataStatus,
+            int? ReportedStatus, int? ScheduledStatus, string Locker, string FilePath, DateTime? CreationTime,
+            int? Duration, string EegNo, string Reviewer, DateTime? LastAttack, DateTime? LastMeal,
+            string AcquisitionInstrument, byte[] ResidueStudyKt, int? PS_Normal, int? PS_MentallyChallenged,
+            int? PS_Awake, int? PS_Drowsy, int? PS_Asleep, int? PS_Uncooperative, int? PS_Tense, int? PS_Confused,
+            int? PS_BehaviorDifficulty, int? PS_Aphasic, int? PS_SemiComa, int? PS_Coma, int? PS_StatusEpilepticus,
+            string PS_Other, int? ElectrodeType, string ElectrodeOtherType, int? ElectrodePlacement,
+            string ElectrodeSpecialLeads, string ElectrodeImpedance,
+            string PhysField0, string PhysField1, string PhysField2, string PhysField3, string PhysField4,
+            string PhysField5, string PhysField6, string PhysField7, string PhysField8, string PhysField9,
+            string PhysField0Label, string PhysField1Label, string PhysField2Label, string PhysField3Label,
+            string PhysField4Label, string PhysField5Label, string PhysField6Label, string PhysField7Label,
+            string PhysField8Label, string PhysField9Label,
+            string TechField0, string TechField1, string TechField2, string TechField3, string TechField4,
+            string TechField5, string TechField6, string TechField7, string TechField8, string TechField9,
+            string TechField10, string TechField11, string TechField12, string TechField13, string TechField14,
+            string TechField0Label, string TechField1Label, string TechField2Label, string TechField3Label,
+            string TechField4Label, string TechField5Label, string TechField6Label, string TechField7Label,
+            string TechField8Label, string TechField9Label, string TechField10Label, string TechField11Label,
+            string TechField12Label, string TechField13Label, string TechField14Label,
+            int? FileContents, string ParentStudy, string ToBeReviewedBy, int StudyGroup, int? StagingType,
+            Guid Original_StudyGUID, int? Original_StudyID, int? Original_PatientID, Guid? Original_PatientGUID,
+            string Original_Creator, int? Original_HeadBoxID, int? Original_RiserCardID, int? Original_NeuroWorksID,
+            int? Original_StudyTypeID, Guid? Original_StudyTypeGUID, int? Original_RecordTime,
+            int? Original_VideoRecorded, int? Original_ArchID, Guid? Original_ArchGUID, int? Original_AcquiredStatus,
+            int? Original_ArchivedStatus, int? Original_PrunedStatus, int? Original_RawDataStatus,
+            int? Original_ReportedStatus, int? Original_ScheduledStatus, string Original_Locker,
+            string Original_FilePath, DateTime? Original_CreationTime, int? Original_Duration, string Original_EegNo,
+            string Original_Reviewer, DateTime? Original_LastAttack, DateTime? Original_LastMeal,
+            string Original_AcquisitionInstrument, int? Original_PS_Normal, int? Original_PS_MentallyChallenged,
+            int? Original_PS_Awake, int? Original_PS_Drowsy, int? Original_PS_Asleep, int? Original_PS_Uncooperative,
+            int? Original_PS_Tense, int? Original_PS_Confused, int? Original_PS_BehaviorDifficulty,
+            int? Original_PS_Aphasic, int? Original_PS_SemiComa, int? Original_PS_Coma,
+            int? Original_PS_StatusEpilepticus, string Original_PS_Other, int? Original_ElectrodeType,
+            string Original_ElectrodeOtherType, int? Original_ElectrodePlacement,
+            string Original_ElectrodeSpecialLeads, string Original_ElectrodeImpedance,
+            string Original_PhysField0Label, string Original_PhysField1Label, string Original_PhysField2Label,
+            string Original_PhysField3Label, string Original_PhysField4Label, string Original_PhysField5Label,
+            string Original_PhysField6Label, string Original_PhysField7Label, string Original_PhysField8Label,
+            string Original_PhysField9Label,
+            string Original_TechField0Label, string Original_TechField1Label, string Original_TechField2Label,
+            string Original_TechField3Label, string Original_TechField4Label, string Original_TechField5Label,
+            string Original_TechField6Label, string Original_TechField7Label, string Original_TechField8Label,
+            string Original_TechField9Label, string Original_TechField10Label, string Original_TechField11Label,
+            string Original_TechField12Label, string Original_TechField13Label, string Original_TechField14Label,
+            int? Original_FileContents, string Original_ParentStudy, string Original_ToBeReviewedBy,
+            int Original_StudyGroup, int? Original_StagingType)
+        {
+            return Update(
+                Original_StudyGUID, StudyID, PatientID, PatientGUID, Creator, HeadBoxID, RiserCardID,
+                NeuroWorksID, StudyTypeID, StudyTypeGUID, RecordTime, VideoRecorded, ArchID,
+                ArchGUID, AcquiredStatus, ArchivedStatus, PrunedStatus, RawDataStatus,
+                ReportedStatus, ScheduledStatus, Locker, FilePath, CreationTime,
+                Duration, EegNo, Reviewer, LastAttack, LastMeal,
+                AcquisitionInstrument, ResidueStudyKt, PS_Normal, PS_MentallyChallenged,
+                PS_Awake, PS_Drowsy, PS_Asleep, PS_Uncooperative, PS_Tense, PS_Confused,
+                PS_BehaviorDifficulty, PS_Aphasic, PS_SemiComa, PS_Coma, PS_StatusEpilepticus,
+                PS_Other, ElectrodeType, ElectrodeOtherType, ElectrodePlacement,
+                ElectrodeSpecialLeads, ElectrodeImpedance,
+                PhysField0, PhysField1, PhysField2, PhysField3, PhysField4,
+                PhysField5, PhysField6, PhysField7, PhysField8, PhysField9,
+                PhysField0Label, PhysField1Label, PhysField2Label, PhysField3Label,
+                PhysField4Label, PhysField5Label, PhysField6Label, PhysField7Label,
+                PhysField8Label, PhysField9Label,
+                TechField0, TechField1, TechField2, TechField3, TechField4,
+                TechField5, TechField6, TechField7, TechField8, TechField9,
+                TechField10, TechField11, TechField12, TechField13, TechField14,
+                TechField0Label, TechField1Label, TechField2Label, TechField3Label,
+                TechField4Label, TechField5Label, TechField6Label, TechField7Label,
+                TechField8Label, TechField9Label, TechField10Label, TechField11Label,
+                TechField12Label, TechField13Label, TechField14Label,
+                FileContents, ParentStudy, ToBeReviewedBy, StudyGroup, StagingType,
+                Original_StudyGUID, Original_StudyID, Original_PatientID, Original_PatientGUID,
+                Original_Creator, Original_HeadBoxID, Original_RiserCardID, Original_NeuroWorksID,
+                Original_StudyTypeID, Original_StudyTypeGUID, Original_RecordTime,
+                Original_VideoRecorded, Original_ArchID, Original_ArchGUID, Original_AcquiredStatus,
+                Original_ArchivedStatus, Original_PrunedStatus, Original_RawDataStatus,
+                Original_ReportedStatus, Original_ScheduledStatus, Original_Locker,
+                Original_FilePath, Original_CreationTime, Original_Duration, Original_EegNo,
+                Original_Reviewer, Original_LastAttack, Original_LastMeal,
+                Original_AcquisitionInstrument, Original_PS_Normal, Original_PS_MentallyChallenged,
+                Original_PS_Awake, Original_PS_Drowsy, Original_PS_Asleep, Original_PS_Uncooperative,
+                Original_PS_Tense, Original_PS_Confused, Original_PS_BehaviorDifficulty,
+                Original_PS_Aphasic, Original_PS_SemiComa, Original_PS_Coma,
+                Original_PS_StatusEpilepticus, Original_PS_Other, Original_ElectrodeType,
+                Original_ElectrodeOtherType, Original_ElectrodePlacement,
+                Original_ElectrodeSpecialLeads, Original_ElectrodeImpedance,
+                Original_PhysField0Label, Original_PhysField1Label, Original_PhysField2Label,
+                Original_PhysField3Label, Original_PhysField4Label, Original_PhysField5Label,
+                Original_PhysField6Label, Original_PhysField7Label, Original_PhysField8Label,
+                Original_PhysField9Label,
+                Original_TechField0Label, Original_TechField1Label, Original_TechField2Label,
+                Original_TechField3Label, Original_TechField4Label, Original_TechField5Label,
+                Original_TechField6Label, Original_TechField7Label, Original_TechField8Label,
+                Original_TechField9Label, Original_TechField10Label, Original_TechField11Label,
+                Original_TechField12Label, Original_TechField13Label, Original_TechField14Label,
+                Original_FileContents, Original_ParentStudy, Original_ToBeReviewedBy,
+                Original_StudyGroup, Original_StagingType);
+        }
+    }
+}
