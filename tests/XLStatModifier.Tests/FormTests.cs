@@ -215,7 +215,7 @@ namespace XLStatModifier.Tests
                 FillFields(form, SqlServerFixture.Password);
                 Click(form, "buttProcess");
                 Control<DataGridView>(form, "dgc").ClearSelection();
-                Assert.Equal(new[] { "No selections made: " }, Dismissing(() => Click(form, "btnStop")));
+                Assert.Equal(new[] { ": No selections made" }, Dismissing(() => Click(form, "btnStop")));
                 Assert.Equal(DBNull.Value, SqlServerFixture.Scalar($"select FileContents from tblStudy where StudyGUID = '{StudyA}'"));
             }
         }

@@ -98,29 +98,31 @@ namespace XLStatModifier
             
             try
             {
-                var sr = new StreamReader(openFileDialog1.FileName);
+                using (var sr = new StreamReader(openFileDialog1.FileName))
+                {
                 
-                string SourceDSN = sr.ReadLine();
-                sr.ReadLine();
-                string Source = sr.ReadLine();
-                Source = Source.Trim();
-                DSNFind = Source.Length;
-                string DSName = sr.ReadLine();
-                DSName = DSName.Trim();
-                string used = sr.ReadLine();
-                used = used.Trim();
-                string pass = sr.ReadLine();
-                pass = pass.Trim();
+                    string SourceDSN = sr.ReadLine();
+                    sr.ReadLine();
+                    string Source = sr.ReadLine();
+                    Source = Source.Trim();
+                    DSNFind = Source.Length;
+                    string DSName = sr.ReadLine();
+                    DSName = DSName.Trim();
+                    string used = sr.ReadLine();
+                    used = used.Trim();
+                    string pass = sr.ReadLine();
+                    pass = pass.Trim();
 
-                CutSev = Source.Substring(7);
-                CutDSNName = DSName.Substring(9);
-                CutUsed = used.Substring(4);
-                CutPwdF = pass.Substring(4);
+                    CutSev = Source.Substring(7);
+                    CutDSNName = DSName.Substring(9);
+                    CutUsed = used.Substring(4);
+                    CutPwdF = pass.Substring(4);
 
-                textSever.Text = CutSev;
-                textDatabase.Text = CutDSNName;
-                textUser.Text = CutUsed;
-                textPass.Text = CutPwdF;
+                    textSever.Text = CutSev;
+                    textDatabase.Text = CutDSNName;
+                    textUser.Text = CutUsed;
+                    textPass.Text = CutPwdF;
+                }
             }
             catch
             {
@@ -176,7 +178,7 @@ namespace XLStatModifier
             }
             catch (Exception ErrorM)
             {
-                MessageBox.Show(DBConnect.sError);
+                MessageBox.Show(ErrorM.Message);
             }
         }
 
@@ -211,7 +213,7 @@ namespace XLStatModifier
             }
             else
             {
-                MessageBox.Show(sb.ToString(), "No selections made");
+                MessageBox.Show("No selections made", sb.ToString());
             }
         }
 
