@@ -13,7 +13,7 @@ namespace XLStatModifier
         private Label label1;
         private TextBox txtFile;
         private Label label2;
-        private TextBox textSever;
+        private TextBox textServer;
         private Label label3;
         private TextBox textDatabase;
         private Label label4;
@@ -21,7 +21,7 @@ namespace XLStatModifier
         private Label label5;
         private TextBox textPass;
         private CheckBox chkUser;
-        private CheckBox ckhPass;
+        private CheckBox chkPass;
         private DataGridView dgc;
         private Button btnStop;
         private Button btnBrowse;
@@ -118,7 +118,7 @@ namespace XLStatModifier
                     CutUsed = used.Substring(4);
                     CutPwdF = pass.Substring(4);
 
-                    textSever.Text = CutSev;
+                    textServer.Text = CutSev;
                     textDatabase.Text = CutDSNName;
                     textUser.Text = CutUsed;
                     textPass.Text = CutPwdF;
@@ -135,7 +135,7 @@ namespace XLStatModifier
             int row;
             StringBuilder sb = new StringBuilder();
 
-            string conn = @"SERVER="+textSever.Text+";DATABASE="+textDatabase.Text+";UID="+textUser.Text+";PWD="+textPass.Text;
+            string conn = @"SERVER="+textServer.Text+";DATABASE="+textDatabase.Text+";UID="+textUser.Text+";PWD="+textPass.Text;
 
             try
             {
@@ -189,7 +189,7 @@ namespace XLStatModifier
             StringBuilder sb = new StringBuilder();
             string cmd;
 
-            string brconn = @"SERVER=" + textSever.Text + ";DATABASE=" + textDatabase.Text + ";UID=" + textUser.Text + ";PWD=" + textPass.Text;
+            string brconn = @"SERVER=" + textServer.Text + ";DATABASE=" + textDatabase.Text + ";UID=" + textUser.Text + ";PWD=" + textPass.Text;
             if (XLRows > 0)
             {
                 sb.Append("(");
@@ -235,9 +235,9 @@ namespace XLStatModifier
             }
         }
 
-        private void ckhPass_CheckedChanged(object sender, EventArgs e)
+        private void chkPass_CheckedChanged(object sender, EventArgs e)
         {
-            if (ckhPass.Checked)
+            if (chkPass.Checked)
             {
                 textPass.ReadOnly = false;
                 textPass.Focus();
@@ -265,12 +265,12 @@ namespace XLStatModifier
         {
             if (chkServer.Checked)
             {
-                textSever.ReadOnly = false;
-                textSever.Focus();
+                textServer.ReadOnly = false;
+                textServer.Focus();
             }
             else
             {
-                textSever.ReadOnly = true;
+                textServer.ReadOnly = true;
             }
         }
 
@@ -288,7 +288,7 @@ namespace XLStatModifier
             this.label1 = new Label();
             this.txtFile = new TextBox();
             this.label2 = new Label();
-            this.textSever = new TextBox();
+            this.textServer = new TextBox();
             this.label3 = new Label();
             this.textDatabase = new TextBox();
             this.label4 = new Label();
@@ -296,7 +296,7 @@ namespace XLStatModifier
             this.label5 = new Label();
             this.textPass = new TextBox();
             this.chkUser = new CheckBox();
-            this.ckhPass = new CheckBox();
+            this.chkPass = new CheckBox();
             this.dgc = new DataGridView();
             this.btnStop = new Button();
             this.btnBrowse = new Button();
@@ -335,13 +335,13 @@ namespace XLStatModifier
             this.label2.TabIndex = 2;
             this.label2.Text = "SQL Server";
             // 
-            // textSever
+            // textServer
             // 
-            this.textSever.Location = new Point(133, 75);
-            this.textSever.Name = "textSever";
-            this.textSever.ReadOnly = true;
-            this.textSever.Size = new Size(100, 20);
-            this.textSever.TabIndex = 3;
+            this.textServer.Location = new Point(133, 75);
+            this.textServer.Name = "textServer";
+            this.textServer.ReadOnly = true;
+            this.textServer.Size = new Size(100, 20);
+            this.textServer.TabIndex = 3;
             // 
             // label3
             // 
@@ -405,16 +405,16 @@ namespace XLStatModifier
             this.chkUser.UseVisualStyleBackColor = true;
             this.chkUser.CheckedChanged += new EventHandler(this.chkUser_CheckedChanged);
             // 
-            // ckhPass
+            // chkPass
             // 
-            this.ckhPass.AutoSize = true;
-            this.ckhPass.Location = new Point(252, 166);
-            this.ckhPass.Name = "ckhPass";
-            this.ckhPass.Size = new Size(44, 17);
-            this.ckhPass.TabIndex = 13;
-            this.ckhPass.Text = "Edit";
-            this.ckhPass.UseVisualStyleBackColor = true;
-            this.ckhPass.CheckedChanged += new EventHandler(this.ckhPass_CheckedChanged);
+            this.chkPass.AutoSize = true;
+            this.chkPass.Location = new Point(252, 166);
+            this.chkPass.Name = "chkPass";
+            this.chkPass.Size = new Size(44, 17);
+            this.chkPass.TabIndex = 13;
+            this.chkPass.Text = "Edit";
+            this.chkPass.UseVisualStyleBackColor = true;
+            this.chkPass.CheckedChanged += new EventHandler(this.chkPass_CheckedChanged);
             // 
             // dgc
             // 
@@ -529,7 +529,7 @@ namespace XLStatModifier
             this.Controls.Add(this.btnBrowse);
             this.Controls.Add(this.btnStop);
             this.Controls.Add(this.dgc);
-            this.Controls.Add(this.ckhPass);
+            this.Controls.Add(this.chkPass);
             this.Controls.Add(this.chkUser);
             this.Controls.Add(this.textPass);
             this.Controls.Add(this.label5);
@@ -537,7 +537,7 @@ namespace XLStatModifier
             this.Controls.Add(this.label4);
             this.Controls.Add(this.textDatabase);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.textSever);
+            this.Controls.Add(this.textServer);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.txtFile);
             this.Controls.Add(this.label1);

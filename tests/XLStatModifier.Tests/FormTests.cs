@@ -34,7 +34,7 @@ namespace XLStatModifier.Tests
 
         private static void FillFields(Form form, string password)
         {
-            Control<TextBox>(form, "textSever").Text = SqlServerFixture.Server;
+            Control<TextBox>(form, "textServer").Text = SqlServerFixture.Server;
             Control<TextBox>(form, "textDatabase").Text = SqlServerFixture.Database;
             Control<TextBox>(form, "textUser").Text = SqlServerFixture.User;
             Control<TextBox>(form, "textPass").Text = password;
@@ -95,7 +95,7 @@ namespace XLStatModifier.Tests
             {
                 var boxes = new Dictionary<string, string>
                 {
-                    ["chkServer"] = "textSever", ["chkDB"] = "textDatabase", ["chkUser"] = "textUser", ["ckhPass"] = "textPass"
+                    ["chkServer"] = "textServer", ["chkDB"] = "textDatabase", ["chkUser"] = "textUser", ["chkPass"] = "textPass"
                 };
                 foreach (KeyValuePair<string, string> box in boxes)
                 {
@@ -135,7 +135,7 @@ namespace XLStatModifier.Tests
                     });
                     Assert.Equal(dsn, Control<TextBox>(form, "txtFile").Text);
                     string[] expected = complete ? new[] { "eegserver", "Neuroworks", "eeguser", "secret" } : new[] { "", "", "", "" };
-                    Assert.Equal(expected, new[] { "textSever", "textDatabase", "textUser", "textPass" }
+                    Assert.Equal(expected, new[] { "textServer", "textDatabase", "textUser", "textPass" }
                         .Select(name => Control<TextBox>(form, name).Text));
                 }
             }
