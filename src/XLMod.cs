@@ -79,15 +79,10 @@ namespace XLStatModifier
 
         private void btnBrowse_Click(object sender, EventArgs e)
         {
-            int DSNFind = 0;
-            string CutSev = "";
-            string CutSource = "";
-            string CutDB = "";
-            string CutDSNName = "";
-            string CutUid = "";
-            string CutUsed = "";
+            string CutServer = "";
+            string CutDatabase = "";
+            string CutUser = "";
             string CutPwd = "";
-            string CutPwdF = "";
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             openFileDialog1.DefaultExt = ".dsn";
             openFileDialog1.Filter = "Data Source Name (*.dsn)|*.dsn";
@@ -101,27 +96,26 @@ namespace XLStatModifier
                 using (var sr = new StreamReader(openFileDialog1.FileName))
                 {
                 
-                    string SourceDSN = sr.ReadLine();
+                    sr.ReadLine();
                     sr.ReadLine();
                     string Source = sr.ReadLine();
                     Source = Source.Trim();
-                    DSNFind = Source.Length;
-                    string DSName = sr.ReadLine();
-                    DSName = DSName.Trim();
-                    string used = sr.ReadLine();
-                    used = used.Trim();
+                    string Database = sr.ReadLine();
+                    Database = Database.Trim();
+                    string user = sr.ReadLine();
+                    user = user.Trim();
                     string pass = sr.ReadLine();
                     pass = pass.Trim();
 
-                    CutSev = Source.Substring(7);
-                    CutDSNName = DSName.Substring(9);
-                    CutUsed = used.Substring(4);
-                    CutPwdF = pass.Substring(4);
+                    CutServer = Source.Substring(7);
+                    CutDatabase = Database.Substring(9);
+                    CutUser = user.Substring(4);
+                    CutPwd = pass.Substring(4);
 
-                    textServer.Text = CutSev;
-                    textDatabase.Text = CutDSNName;
-                    textUser.Text = CutUsed;
-                    textPass.Text = CutPwdF;
+                    textServer.Text = CutServer;
+                    textDatabase.Text = CutDatabase;
+                    textUser.Text = CutUser;
+                    textPass.Text = CutPwd;
                 }
             }
             catch
@@ -133,7 +127,6 @@ namespace XLStatModifier
         private void buttProcess_Click(object sender, EventArgs e)
         {
             int row;
-            StringBuilder sb = new StringBuilder();
 
             string conn = @"SERVER="+textServer.Text+";DATABASE="+textDatabase.Text+";UID="+textUser.Text+";PWD="+textPass.Text;
 
@@ -189,7 +182,7 @@ namespace XLStatModifier
             StringBuilder sb = new StringBuilder();
             string cmd;
 
-            string brconn = @"SERVER=" + textServer.Text + ";DATABASE=" + textDatabase.Text + ";UID=" + textUser.Text + ";PWD=" + textPass.Text;
+            string conn = @"SERVER=" + textServer.Text + ";DATABASE=" + textDatabase.Text + ";UID=" + textUser.Text + ";PWD=" + textPass.Text;
             if (XLRows > 0)
             {
                 sb.Append("(");
@@ -207,7 +200,7 @@ namespace XLStatModifier
                 sb.Append(")");
                 cmd = "update tblStudy set filecontents=1 where studyguid in " + sb.ToString();
 
-                dB.updateTable(cmd, brconn);
+                dB.updateTable(cmd, conn);
 
                 buttProcess_Click(sender, e);
             }
