@@ -9,7 +9,7 @@ using Xunit;
 
 namespace XLStatModifier.Tests
 {
-    // tblStudyTableAdapter and TableAdapterManager against the stand-in that App.config's connection string names.
+    // tblStudyTableAdapter and TableAdapterManager against the stand-in that SqlServerFixture points the setting at.
     [Collection("SqlServer")]
     public class DataLayerTests
     {
